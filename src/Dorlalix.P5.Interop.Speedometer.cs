@@ -1,0 +1,384 @@
+namespace Dorlalix.P5.Interop.Speedometer
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// This sink receives events from the gauge's connection point and forwards each one to the
+    /// delegate stored for it. It is hidden from the type library and exposes no class interface,
+    /// so COM clients see it only through ISpeedometerBoxEvents.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class ISpeedometerBoxEvents_SinkHelper : ISpeedometerBoxEvents
+    {
+        public ISpeedometerBoxEvents_OnEnterEventHandler m_OnEnterDelegate;
+        public ISpeedometerBoxEvents_OnExitEventHandler m_OnExitDelegate;
+        public ISpeedometerBoxEvents_OnKeyDownEventHandler m_OnKeyDownDelegate;
+        public ISpeedometerBoxEvents_OnKeyPressEventHandler m_OnKeyPressDelegate;
+        public ISpeedometerBoxEvents_OnKeyUpEventHandler m_OnKeyUpDelegate;
+        public ISpeedometerBoxEvents_OnMouseWheelEventHandler m_OnMouseWheelDelegate;
+        public ISpeedometerBoxEvents_OnClickEventHandler m_OnClickDelegate;
+        public ISpeedometerBoxEvents_OnDblClickEventHandler m_OnDblClickDelegate;
+        public ISpeedometerBoxEvents_OnMouseDownEventHandler m_OnMouseDownDelegate;
+        public ISpeedometerBoxEvents_OnMouseUpEventHandler m_OnMouseUpDelegate;
+        public ISpeedometerBoxEvents_OnMouseMoveEventHandler m_OnMouseMoveDelegate;
+        public ISpeedometerBoxEvents_OnDragDropEventHandler m_OnDragDropDelegate;
+        public ISpeedometerBoxEvents_OnDragEnterEventHandler m_OnDragEnterDelegate;
+        public ISpeedometerBoxEvents_OnDragLeaveEventHandler m_OnDragLeaveDelegate;
+        public ISpeedometerBoxEvents_OnDragOverEventHandler m_OnDragOverDelegate;
+        public ISpeedometerBoxEvents_OnBeginDragEventHandler m_OnBeginDragDelegate;
+        public ISpeedometerBoxEvents_OnKeyPreviewEventHandler m_OnKeyPreviewDelegate;
+        /// <summary>
+        /// This holds the cookie for the connection-point subscription. It is 0 until the sink is
+        /// advised, and the same value is needed to unadvise. If it is lost, the gauge keeps a
+        /// reference to the sink and goes on raising events into it.
+        /// </summary>
+        public int m_dwCookie;
+
+        /// <summary>
+        /// Everything starts empty. An event that arrives before its delegate is set is dropped
+        /// without an error, because each handler below checks for null.
+        /// </summary>
+        internal ISpeedometerBoxEvents_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_OnEnterDelegate = null;
+            this.m_OnExitDelegate = null;
+            this.m_OnKeyDownDelegate = null;
+            this.m_OnKeyPressDelegate = null;
+            this.m_OnKeyUpDelegate = null;
+            this.m_OnMouseWheelDelegate = null;
+            this.m_OnClickDelegate = null;
+            this.m_OnDblClickDelegate = null;
+            this.m_OnMouseDownDelegate = null;
+            this.m_OnMouseUpDelegate = null;
+            this.m_OnMouseMoveDelegate = null;
+            this.m_OnDragDropDelegate = null;
+            this.m_OnDragEnterDelegate = null;
+            this.m_OnDragLeaveDelegate = null;
+            this.m_OnDragOverDelegate = null;
+            this.m_OnBeginDragDelegate = null;
+            this.m_OnKeyPreviewDelegate = null;
+        }
+
+        /// <summary>
+        /// Every handler follows the same rule: it calls the stored delegate only when that
+        /// delegate is not null. Otherwise it returns, and the gauge sees the event as handled with
+        /// nothing done. A_1 is the sender and A_2 the argument object, both passed through
+        /// unchanged.
+        /// </summary>
+        public void OnEnter(object A_1, Forms.EventArgs A_2)
+        {
+            if (this.m_OnEnterDelegate != null)
+            {
+                this.m_OnEnterDelegate(A_1, A_2);
+            }
+        }
+
+        public void OnExit(object A_1, Forms.EventArgs A_2)
+        {
+            if (this.m_OnExitDelegate != null)
+            {
+                this.m_OnExitDelegate(A_1, A_2);
+            }
+        }
+
+        public void OnKeyDown(object A_1, Forms.KeyEventArgs A_2)
+        {
+            if (this.m_OnKeyDownDelegate != null)
+            {
+                this.m_OnKeyDownDelegate(A_1, A_2);
+            }
+        }
+
+        public void OnKeyPress(object A_1, Forms.KeyPressEventArgs A_2)
+        {
+            if (this.m_OnKeyPressDelegate != null)
+            {
+                this.m_OnKeyPressDelegate(A_1, A_2);
+            }
+        }
+
+        public void OnKeyUp(object A_1, Forms.KeyEventArgs A_2)
+        {
+            if (this.m_OnKeyUpDelegate != null)
+            {
+                this.m_OnKeyUpDelegate(A_1, A_2);
+            }
+        }
+
+        public void OnMouseWheel(object A_1, Forms.MouseWheelEventArgs A_2)
+        {
+            if (this.m_OnMouseWheelDelegate != null)
+            {
+                this.m_OnMouseWheelDelegate(A_1, A_2);
+            }
+        }
+
+        public void OnClick(object A_1, Forms.MouseEventArgs A_2)
+        {
+            if (this.m_OnClickDelegate != null)
+            {
+                this.m_OnClickDelegate(A_1, A_2);
+            }
+        }
+
+        public void OnDblClick(object A_1, Forms.MouseEventArgs A_2)
+        {
+            if (this.m_OnDblClickDelegate != null)
+            {
+                this.m_OnDblClickDelegate(A_1, A_2);
+            }
+        }
+
+        /// <summary>
+        /// Mouse down and mouse up take MouseClickEventArgs, while click, double click and move
+        /// take MouseEventArgs. The delegate types must match these signatures exactly.
+        /// </summary>
+        public void OnMouseDown(object A_1, Forms.MouseClickEventArgs A_2)
+        {
+            if (this.m_OnMouseDownDelegate != null)
+            {
+                this.m_OnMouseDownDelegate(A_1, A_2);
+            }
+        }
+
+        public void OnMouseUp(object A_1, Forms.MouseClickEventArgs A_2)
+        {
+            if (this.m_OnMouseUpDelegate != null)
+            {
+                this.m_OnMouseUpDelegate(A_1, A_2);
+            }
+        }
+
+        public void OnMouseMove(object A_1, Forms.MouseEventArgs A_2)
+        {
+            if (this.m_OnMouseMoveDelegate != null)
+            {
+                this.m_OnMouseMoveDelegate(A_1, A_2);
+            }
+        }
+
+        public void OnDragDrop(object A_1, Forms.DragEventArgs A_2)
+        {
+            if (this.m_OnDragDropDelegate != null)
+            {
+                this.m_OnDragDropDelegate(A_1, A_2);
+            }
+        }
+
+        public void OnDragEnter(object A_1, Forms.DragEventArgs A_2)
+        {
+            if (this.m_OnDragEnterDelegate != null)
+            {
+                this.m_OnDragEnterDelegate(A_1, A_2);
+            }
+        }
+
+        /// <summary>
+        /// Drag leave carries plain EventArgs rather than DragEventArgs, unlike drag drop, drag
+        /// enter and drag over.
+        /// </summary>
+        public void OnDragLeave(object A_1, Forms.EventArgs A_2)
+        {
+            if (this.m_OnDragLeaveDelegate != null)
+            {
+                this.m_OnDragLeaveDelegate(A_1, A_2);
+            }
+        }
+
+        public void OnDragOver(object A_1, Forms.DragEventArgs A_2)
+        {
+            if (this.m_OnDragOverDelegate != null)
+            {
+                this.m_OnDragOverDelegate(A_1, A_2);
+            }
+        }
+
+        public void OnBeginDrag(object A_1, Forms.BeginDragEventArgs A_2)
+        {
+            if (this.m_OnBeginDragDelegate != null)
+            {
+                this.m_OnBeginDragDelegate(A_1, A_2);
+            }
+        }
+
+        /// <summary>
+        /// Key preview is a separate event from key down, with its own argument type. Setting one
+        /// delegate has no effect on the other.
+        /// </summary>
+        public void OnKeyPreview(object A_1, Forms.KeyPreviewEventArgs A_2)
+        {
+            if (this.m_OnKeyPreviewDelegate != null)
+            {
+                this.m_OnKeyPreviewDelegate(A_1, A_2);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Like the other coclass wrappers in this file, this class only declares SaveToStream and
+    /// LoadFromStream. Every other member comes from the interfaces it lists and is dispatched
+    /// through them. ComImport means its body is never compiled into real code, so adding method
+    /// bodies or fields here is not allowed.
+    /// </summary>
+    [TypeLibType((short) 2)]
+    [ClassInterface((short) 0)]
+    [Guid("ACE46724-23ED-4036-9FF0-064D455EFE48")]
+    [ComImport]
+    public class DxSpeedometerArrowClass : ISpeedometerArrow, DxSpeedometerArrow
+    {
+        /// <summary>
+        /// The DispId must equal the dispatch id of the same method on the COM interface. The ids
+        /// differ from class to class (130 here, 160 on the arrow view, 200 on the scale view), so
+        /// the number must not be copied from a neighbouring class.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(130)]
+        public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+        /// <summary>
+        /// LoadFromStream expects data in the layout written by SaveToStream of the same object
+        /// type. Ids 130 and 140 here are a pair and must stay in step with the interface.
+        /// </summary>
+        [DispId(140), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+    }
+
+    [Guid("ACE4672C-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    public class DxSpeedometerArrowViewClass : ISpeedometerArrowView, DxSpeedometerArrowView
+    {
+        [DispId(160), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+        [DispId(170), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+    }
+
+    [Guid("ACE46727-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    public class DxSpeedometerBarClass : ISpeedometerBar, DxSpeedometerBar
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(140)]
+        public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+        [DispId(150), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+    }
+
+    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("ACE46725-23ED-4036-9FF0-064D455EFE48")]
+    public class DxSpeedometerCentralShapeClass : ISpeedometerCentralShape, DxSpeedometerCentralShape
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(130), TypeLibFunc((short) 1)]
+        public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(140)]
+        public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+    }
+
+    /// <summary>
+    /// This is the top-level gauge object. It alone adds Refresh, BeginUpdate, EndUpdate and Draw
+    /// on top of stream save and load.
+    /// </summary>
+    [Guid("ACE46720-23ED-4036-9FF0-064D455EFE48"), ClassInterface((short) 0), ComImport, TypeLibType((short) 2)]
+    public class DxSpeedometerClass : ISpeedometer, DxSpeedometer
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(120)]
+        public virtual extern void Refresh();
+        /// <summary>
+        /// BeginUpdate and EndUpdate are separate calls that are expected to be paired. Code that
+        /// calls BeginUpdate should make sure EndUpdate also runs, even when an exception occurs in
+        /// between.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(130)]
+        public virtual extern void BeginUpdate();
+        [DispId(140), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void EndUpdate();
+        /// <summary>
+        /// Draw renders onto the given GxGraphics inside the given GxRectF. Both are passed as COM
+        /// interfaces, so they must be objects the component can query as those interfaces.
+        /// </summary>
+        [DispId(160), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        public virtual extern void Draw([In, MarshalAs(UnmanagedType.Interface)] Drawing.GxGraphics Graphics, [In, MarshalAs(UnmanagedType.Interface)] Drawing.GxRectF Rect);
+        /// <summary>
+        /// The ids 180 and 190 must match ISpeedometer below. The class implements that interface,
+        /// and COM calls are routed by these ids.
+        /// </summary>
+        [DispId(180), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+        [DispId(190), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+    }
+
+    [Guid("ACE46726-23ED-4036-9FF0-064D455EFE48"), ComImport, ClassInterface((short) 0), TypeLibType((short) 2)]
+    public class DxSpeedometerFilledBarClass : ISpeedometerFilledBar, DxSpeedometerFilledBar
+    {
+        [DispId(130), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(140)]
+        public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+    }
+
+    [Guid("ACE46722-23ED-4036-9FF0-064D455EFE48"), ClassInterface((short) 0), ComImport, TypeLibType((short) 2)]
+    public class DxSpeedometerScaleClass : ISpeedometerScale, DxSpeedometerScale
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(170), TypeLibFunc((short) 1)]
+        public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+        [TypeLibFunc((short) 1), DispId(180), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+    }
+
+    [Guid("ACE4672B-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
+    public class DxSpeedometerScaleViewClass : ISpeedometerScaleView, DxSpeedometerScaleView
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(200)]
+        public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(210), TypeLibFunc((short) 1)]
+        public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+    }
+
+    [TypeLibType((short) 2), ClassInterface((short) 0), Guid("ACE46723-23ED-4036-9FF0-064D455EFE48"), ComImport]
+    public class DxSpeedometerTickInfoClass : ISpeedometerTickInfo, DxSpeedometerTickInfo
+    {
+        [DispId(150), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(160)]
+        public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+    }
+
+    [ComImport, Guid("ACE46721-23ED-4036-9FF0-064D455EFE48"), ClassInterface((short) 0), TypeLibType((short) 2)]
+    public class DxSpeedometerViewClass : ISpeedometerView, DxSpeedometerView
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(190), TypeLibFunc((short) 1)]
+        public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+        [DispId(200), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+    }
+
+    /// <summary>
+    /// TypeLibType 4160 marks this as a dual, dispatchable interface. Calls go through the vtable
+    /// in the order the methods are declared, so reordering, inserting or removing members breaks
+    /// binary compatibility with the native component.
+    /// </summary>
+    [Guid("ACE46701-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 4160), ComImport]
+    public interface ISpeedometer
+    {
+        /// <summary>
+        /// The DispIds leave gaps (120, 130, 140, 160, 180, 190). Ids in those gaps belong to
+        /// members that are not declared here, so a new member must not take one of them without
+        /// matching the type library.
+        /// </summary>
+        [DispId(120), MethodImpl(MethodImplOptions.InternalCall)]
+        void Refresh();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(130)]
+        void BeginUpdate();
+        [DispId(140), MethodImpl(MethodImplOptions.InternalCall)]
+        void EndUpdate();
+        /// <summary>
+        /// TypeLibFunc 1 marks Draw, SaveToStream and LoadFromStream as restricted. Script and
+        /// late-bound clients may not see them even though managed code can call them.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(160), TypeLibFunc((short) 1)]
+        void Draw([In, MarshalAs(UnmanagedType.Interface)] Drawing.GxGraphics Graphics, [MarshalAs(UnmanagedType.Interface), In] Drawing.GxRectF Rect);
+        [DispId(180), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall), DispId(190)]
+        void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+    }
+}
