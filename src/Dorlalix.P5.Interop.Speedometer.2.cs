@@ -11,6 +11,22 @@ namespace Dorlalix.P5.Interop.Speedometer
     /// interop.
     /// </summary>
     [ComVisible(false)]
+    public delegate void ISpeedometerBoxEvents_OnBeginDragEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object Sender, [In] [MarshalAs(UnmanagedType.Interface)] BeginDragEventArgs Args);
+    [ComVisible(false)]
+    public delegate void ISpeedometerBoxEvents_OnClickEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object Sender, [In] [MarshalAs(UnmanagedType.Interface)] MouseEventArgs Args);
+    [ComVisible(false)]
+    public delegate void ISpeedometerBoxEvents_OnDblClickEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object Sender, [In] [MarshalAs(UnmanagedType.Interface)] MouseEventArgs Args);
+    [ComVisible(false)]
+    public delegate void ISpeedometerBoxEvents_OnDragDropEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object Sender, [In] [MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);
+    [ComVisible(false)]
+    public delegate void ISpeedometerBoxEvents_OnDragEnterEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object Sender, [In] [MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);
+    [ComVisible(false)]
+    public delegate void ISpeedometerBoxEvents_OnDragLeaveEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object Sender, [In] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.EventArgs Args);
+    [ComVisible(false)]
+    public delegate void ISpeedometerBoxEvents_OnDragOverEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object Sender, [In] [MarshalAs(UnmanagedType.Interface)] DragEventArgs Args);
+    [ComVisible(false)]
+    public delegate void ISpeedometerBoxEvents_OnEnterEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object Sender, [In] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.EventArgs Args);
+    [ComVisible(false)]
     public delegate void ISpeedometerBoxEvents_OnExitEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object Sender, [In] [MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.EventArgs Args);
     [ComVisible(false)]
     public delegate void ISpeedometerBoxEvents_OnKeyDownEventHandler([In] [MarshalAs(UnmanagedType.IDispatch)] object Sender, [In] [MarshalAs(UnmanagedType.Interface)] KeyEventArgs Args);
@@ -218,5 +234,12 @@ namespace Dorlalix.P5.Interop.Speedometer
         bssTriangleBottomRight = 4,
         bssTriangleTopLeft = 5,
         bssTriangleBottomLeft = 6
+    }
+
+    [Guid("ACE46733-23ED-4036-9FF0-064D455EFE48")]
+    public enum SpeedometerImageDrawStyle {
+        idsCenter = 0,
+        idsStretch = 1,
+        idsTile = 2
     }
 }

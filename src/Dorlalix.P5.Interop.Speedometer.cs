@@ -1,8 +1,10 @@
 namespace Dorlalix.P5.Interop.Speedometer
 {
     using System;
+    using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// This sink receives events from the gauge's connection point and forwards each one to the
@@ -219,6 +221,235 @@ namespace Dorlalix.P5.Interop.Speedometer
     }
 
     /// <summary>
+    /// The gauge raises its events through this interface on the sinks advised on its connection
+    /// point.
+    /// </summary>
+    [Guid("ACE46711-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 4160), ComImport]
+    public interface ISpeedometerBoxEvents
+    {
+        [DispId(100), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnEnter([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.EventArgs Args);
+        [DispId(110), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnExit([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.EventArgs Args);
+        [DispId(120), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnKeyDown([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.KeyEventArgs Args);
+        [DispId(130), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnKeyPress([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.KeyPressEventArgs Args);
+        [DispId(140), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnKeyUp([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.KeyEventArgs Args);
+        [DispId(150), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnMouseWheel([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.MouseWheelEventArgs Args);
+        [DispId(160), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnClick([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.MouseEventArgs Args);
+        [DispId(170), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnDblClick([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.MouseEventArgs Args);
+        [DispId(180), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnMouseDown([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.MouseClickEventArgs Args);
+        [DispId(190), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnMouseUp([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.MouseClickEventArgs Args);
+        [DispId(200), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnMouseMove([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.MouseEventArgs Args);
+        [DispId(210), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnDragDrop([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.DragEventArgs Args);
+        [DispId(220), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnDragEnter([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.DragEventArgs Args);
+        [DispId(230), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnDragLeave([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.EventArgs Args);
+        [DispId(240), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnDragOver([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.DragEventArgs Args);
+        [DispId(250), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnBeginDrag([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.BeginDragEventArgs Args);
+        [DispId(260), MethodImpl(MethodImplOptions.InternalCall)]
+        void OnKeyPreview([In, MarshalAs(UnmanagedType.IDispatch)] object Sender, [In, MarshalAs(UnmanagedType.Interface)] Forms.KeyPreviewEventArgs Args);
+    }
+
+    /// <summary>
+    /// The gauge's events as .NET events. On the .NET Framework the runtime makes the provider
+    /// below when a caller casts the component's object to this interface.
+    /// </summary>
+    [ComVisible(false), ComEventInterface(typeof(ISpeedometerBoxEvents), typeof(ISpeedometerBoxEvents_EventProvider))]
+    public interface ISpeedometerBoxEvents_Event
+    {
+        event ISpeedometerBoxEvents_OnEnterEventHandler OnEnter;
+        event ISpeedometerBoxEvents_OnExitEventHandler OnExit;
+        event ISpeedometerBoxEvents_OnKeyDownEventHandler OnKeyDown;
+        event ISpeedometerBoxEvents_OnKeyPressEventHandler OnKeyPress;
+        event ISpeedometerBoxEvents_OnKeyUpEventHandler OnKeyUp;
+        event ISpeedometerBoxEvents_OnMouseWheelEventHandler OnMouseWheel;
+        event ISpeedometerBoxEvents_OnClickEventHandler OnClick;
+        event ISpeedometerBoxEvents_OnDblClickEventHandler OnDblClick;
+        event ISpeedometerBoxEvents_OnMouseDownEventHandler OnMouseDown;
+        event ISpeedometerBoxEvents_OnMouseUpEventHandler OnMouseUp;
+        event ISpeedometerBoxEvents_OnMouseMoveEventHandler OnMouseMove;
+        event ISpeedometerBoxEvents_OnDragDropEventHandler OnDragDrop;
+        event ISpeedometerBoxEvents_OnDragEnterEventHandler OnDragEnter;
+        event ISpeedometerBoxEvents_OnDragLeaveEventHandler OnDragLeave;
+        event ISpeedometerBoxEvents_OnDragOverEventHandler OnDragOver;
+        event ISpeedometerBoxEvents_OnBeginDragEventHandler OnBeginDrag;
+        event ISpeedometerBoxEvents_OnKeyPreviewEventHandler OnKeyPreview;
+    }
+
+    /// <summary>
+    /// Each handler added gets a sink helper of its own, advised on the component's connection
+    /// point for ISpeedometerBoxEvents; removing the handler unadvises that sink with its cookie,
+    /// and Dispose unadvises the sinks that remain.
+    /// </summary>
+    internal sealed class ISpeedometerBoxEvents_EventProvider : ISpeedometerBoxEvents_Event, IDisposable
+    {
+        private readonly IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private readonly List<ISpeedometerBoxEvents_SinkHelper> m_aEventSinkHelpers = new List<ISpeedometerBoxEvents_SinkHelper>();
+
+        public ISpeedometerBoxEvents_EventProvider(object pointContainer)
+        {
+            this.m_ConnectionPointContainer = (IConnectionPointContainer) pointContainer;
+        }
+
+        private void Advise(Action<ISpeedometerBoxEvents_SinkHelper> setDelegate)
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint == null)
+                {
+                    Guid iid = typeof(ISpeedometerBoxEvents).GUID;
+                    this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
+                }
+                ISpeedometerBoxEvents_SinkHelper sink = new ISpeedometerBoxEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+                setDelegate(sink);
+                this.m_aEventSinkHelpers.Add(sink);
+            }
+        }
+
+        private void Unadvise(Func<ISpeedometerBoxEvents_SinkHelper, Delegate> getDelegate, Delegate handler)
+        {
+            lock (this)
+            {
+                ISpeedometerBoxEvents_SinkHelper sink = this.m_aEventSinkHelpers.Find(s => handler != null && handler.Equals(getDelegate(s)));
+                if (sink != null)
+                {
+                    this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                    this.m_aEventSinkHelpers.Remove(sink);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            lock (this)
+            {
+                foreach (ISpeedometerBoxEvents_SinkHelper sink in this.m_aEventSinkHelpers)
+                {
+                    this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                }
+                this.m_aEventSinkHelpers.Clear();
+            }
+        }
+
+        public event ISpeedometerBoxEvents_OnEnterEventHandler OnEnter
+        {
+            add { this.Advise(sink => sink.m_OnEnterDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnEnterDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnExitEventHandler OnExit
+        {
+            add { this.Advise(sink => sink.m_OnExitDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnExitDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnKeyDownEventHandler OnKeyDown
+        {
+            add { this.Advise(sink => sink.m_OnKeyDownDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnKeyDownDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnKeyPressEventHandler OnKeyPress
+        {
+            add { this.Advise(sink => sink.m_OnKeyPressDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnKeyPressDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnKeyUpEventHandler OnKeyUp
+        {
+            add { this.Advise(sink => sink.m_OnKeyUpDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnKeyUpDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnMouseWheelEventHandler OnMouseWheel
+        {
+            add { this.Advise(sink => sink.m_OnMouseWheelDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnMouseWheelDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnClickEventHandler OnClick
+        {
+            add { this.Advise(sink => sink.m_OnClickDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnClickDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnDblClickEventHandler OnDblClick
+        {
+            add { this.Advise(sink => sink.m_OnDblClickDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnDblClickDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnMouseDownEventHandler OnMouseDown
+        {
+            add { this.Advise(sink => sink.m_OnMouseDownDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnMouseDownDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnMouseUpEventHandler OnMouseUp
+        {
+            add { this.Advise(sink => sink.m_OnMouseUpDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnMouseUpDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnMouseMoveEventHandler OnMouseMove
+        {
+            add { this.Advise(sink => sink.m_OnMouseMoveDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnMouseMoveDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnDragDropEventHandler OnDragDrop
+        {
+            add { this.Advise(sink => sink.m_OnDragDropDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnDragDropDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnDragEnterEventHandler OnDragEnter
+        {
+            add { this.Advise(sink => sink.m_OnDragEnterDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnDragEnterDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnDragLeaveEventHandler OnDragLeave
+        {
+            add { this.Advise(sink => sink.m_OnDragLeaveDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnDragLeaveDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnDragOverEventHandler OnDragOver
+        {
+            add { this.Advise(sink => sink.m_OnDragOverDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnDragOverDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnBeginDragEventHandler OnBeginDrag
+        {
+            add { this.Advise(sink => sink.m_OnBeginDragDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnBeginDragDelegate, value); }
+        }
+
+        public event ISpeedometerBoxEvents_OnKeyPreviewEventHandler OnKeyPreview
+        {
+            add { this.Advise(sink => sink.m_OnKeyPreviewDelegate = value); }
+            remove { this.Unadvise(sink => sink.m_OnKeyPreviewDelegate, value); }
+        }
+    }
+
+    /// <summary>
     /// Like the other coclass wrappers in this file, this class only declares SaveToStream and
     /// LoadFromStream. Every other member comes from the interfaces it lists and is dispatched
     /// through them. ComImport means its body is never compiled into real code, so adding method
@@ -380,5 +611,59 @@ namespace Dorlalix.P5.Interop.Speedometer
         void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
         [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall), DispId(190)]
         void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
+    }
+
+    /// <summary>
+    /// The coclass interfaces: each carries the Guid of its default interface, so `new X()`
+    /// creates the XClass named by CoClass and every call goes through that interface.
+    /// </summary>
+    [ComImport, Guid("ACE46701-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(DxSpeedometerClass))]
+    public interface DxSpeedometer : ISpeedometer
+    {
+    }
+
+    [ComImport, Guid("ACE46706-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(DxSpeedometerViewClass))]
+    public interface DxSpeedometerView : ISpeedometerView
+    {
+    }
+
+    [ComImport, Guid("ACE46703-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(DxSpeedometerScaleClass))]
+    public interface DxSpeedometerScale : ISpeedometerScale
+    {
+    }
+
+    [ComImport, Guid("ACE46708-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(DxSpeedometerScaleViewClass))]
+    public interface DxSpeedometerScaleView : ISpeedometerScaleView
+    {
+    }
+
+    [ComImport, Guid("ACE46705-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(DxSpeedometerArrowClass))]
+    public interface DxSpeedometerArrow : ISpeedometerArrow
+    {
+    }
+
+    [ComImport, Guid("ACE46710-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(DxSpeedometerArrowViewClass))]
+    public interface DxSpeedometerArrowView : ISpeedometerArrowView
+    {
+    }
+
+    [ComImport, Guid("ACE4671E-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(DxSpeedometerBarClass))]
+    public interface DxSpeedometerBar : ISpeedometerBar
+    {
+    }
+
+    [ComImport, Guid("ACE4671C-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(DxSpeedometerFilledBarClass))]
+    public interface DxSpeedometerFilledBar : ISpeedometerFilledBar
+    {
+    }
+
+    [ComImport, Guid("ACE4671A-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(DxSpeedometerCentralShapeClass))]
+    public interface DxSpeedometerCentralShape : ISpeedometerCentralShape
+    {
+    }
+
+    [ComImport, Guid("ACE4671B-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(DxSpeedometerTickInfoClass))]
+    public interface DxSpeedometerTickInfo : ISpeedometerTickInfo
+    {
     }
 }
