@@ -614,8 +614,8 @@ namespace Dorlalix.P5.Interop.Speedometer
     }
 
     /// <summary>
-    /// The coclass interfaces: each carries the Guid of its default interface, so `new X()`
-    /// creates the XClass named by CoClass and every call goes through that interface.
+    /// The coclass interfaces: each carries the Guid of its default interface, so new X() creates
+    /// the XClass named by CoClass and every call goes through that interface.
     /// </summary>
     [ComImport, Guid("ACE46701-23ED-4036-9FF0-064D455EFE48"), CoClass(typeof(DxSpeedometerClass))]
     public interface DxSpeedometer : ISpeedometer
