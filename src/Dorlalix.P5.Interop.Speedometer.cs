@@ -224,7 +224,7 @@ namespace Dorlalix.P5.Interop.Speedometer
     /// The gauge raises its events through this interface on the sinks advised on its connection
     /// point.
     /// </summary>
-    [Guid("ACE46711-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 4160), ComImport]
+    [Guid("ACE46711-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISpeedometerBoxEvents
     {
         [DispId(100), MethodImpl(MethodImplOptions.InternalCall)]
@@ -455,8 +455,8 @@ namespace Dorlalix.P5.Interop.Speedometer
     /// through them. ComImport means its body is never compiled into real code, so adding method
     /// bodies or fields here is not allowed.
     /// </summary>
-    [TypeLibType((short) 2)]
-    [ClassInterface((short) 0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("ACE46724-23ED-4036-9FF0-064D455EFE48")]
     [ComImport]
     public class DxSpeedometerArrowClass : ISpeedometerArrow, DxSpeedometerArrow
@@ -466,40 +466,40 @@ namespace Dorlalix.P5.Interop.Speedometer
         /// differ from class to class (130 here, 160 on the arrow view, 200 on the scale view), so
         /// the number must not be copied from a neighbouring class.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(130)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(130)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
         /// <summary>
         /// LoadFromStream expects data in the layout written by SaveToStream of the same object
         /// type. Ids 130 and 140 here are a pair and must stay in step with the interface.
         /// </summary>
-        [DispId(140), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(140), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
     }
 
-    [Guid("ACE4672C-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    [Guid("ACE4672C-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class DxSpeedometerArrowViewClass : ISpeedometerArrowView, DxSpeedometerArrowView
     {
-        [DispId(160), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(160), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
-        [DispId(170), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(170), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
     }
 
-    [Guid("ACE46727-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 2), ClassInterface((short) 0), ComImport]
+    [Guid("ACE46727-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class DxSpeedometerBarClass : ISpeedometerBar, DxSpeedometerBar
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(140)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(140)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
-        [DispId(150), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(150), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
     }
 
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("ACE46725-23ED-4036-9FF0-064D455EFE48")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("ACE46725-23ED-4036-9FF0-064D455EFE48")]
     public class DxSpeedometerCentralShapeClass : ISpeedometerCentralShape, DxSpeedometerCentralShape
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(130), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(130), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(140)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(140)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
     }
 
@@ -507,7 +507,7 @@ namespace Dorlalix.P5.Interop.Speedometer
     /// This is the top-level gauge object. It alone adds Refresh, BeginUpdate, EndUpdate and Draw
     /// on top of stream save and load.
     /// </summary>
-    [Guid("ACE46720-23ED-4036-9FF0-064D455EFE48"), ClassInterface((short) 0), ComImport, TypeLibType((short) 2)]
+    [Guid("ACE46720-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DxSpeedometerClass : ISpeedometer, DxSpeedometer
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(120)]
@@ -525,69 +525,69 @@ namespace Dorlalix.P5.Interop.Speedometer
         /// Draw renders onto the given GxGraphics inside the given GxRectF. Both are passed as COM
         /// interfaces, so they must be objects the component can query as those interfaces.
         /// </summary>
-        [DispId(160), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(160), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void Draw([In, MarshalAs(UnmanagedType.Interface)] Drawing.GxGraphics Graphics, [In, MarshalAs(UnmanagedType.Interface)] Drawing.GxRectF Rect);
         /// <summary>
         /// The ids 180 and 190 must match ISpeedometer below. The class implements that interface,
         /// and COM calls are routed by these ids.
         /// </summary>
-        [DispId(180), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(180), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
-        [DispId(190), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(190), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
     }
 
-    [Guid("ACE46726-23ED-4036-9FF0-064D455EFE48"), ComImport, ClassInterface((short) 0), TypeLibType((short) 2)]
+    [Guid("ACE46726-23ED-4036-9FF0-064D455EFE48"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DxSpeedometerFilledBarClass : ISpeedometerFilledBar, DxSpeedometerFilledBar
     {
-        [DispId(130), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(130), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(140)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(140)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
     }
 
-    [Guid("ACE46722-23ED-4036-9FF0-064D455EFE48"), ClassInterface((short) 0), ComImport, TypeLibType((short) 2)]
+    [Guid("ACE46722-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DxSpeedometerScaleClass : ISpeedometerScale, DxSpeedometerScale
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(170), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(170), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
-        [TypeLibFunc((short) 1), DispId(180), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(180), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
     }
 
-    [Guid("ACE4672B-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 2), ComImport, ClassInterface((short) 0)]
+    [Guid("ACE4672B-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class DxSpeedometerScaleViewClass : ISpeedometerScaleView, DxSpeedometerScaleView
     {
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(200)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(200)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(210), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(210), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
     }
 
-    [TypeLibType((short) 2), ClassInterface((short) 0), Guid("ACE46723-23ED-4036-9FF0-064D455EFE48"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("ACE46723-23ED-4036-9FF0-064D455EFE48"), ComImport]
     public class DxSpeedometerTickInfoClass : ISpeedometerTickInfo, DxSpeedometerTickInfo
     {
-        [DispId(150), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1)]
+        [DispId(150), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(160)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(160)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
     }
 
-    [ComImport, Guid("ACE46721-23ED-4036-9FF0-064D455EFE48"), ClassInterface((short) 0), TypeLibType((short) 2)]
+    [ComImport, Guid("ACE46721-23ED-4036-9FF0-064D455EFE48"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DxSpeedometerViewClass : ISpeedometerView, DxSpeedometerView
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(190), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(190), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
-        [DispId(200), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(200), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
     }
 
     /// <summary>
-    /// TypeLibType 4160 marks this as a dual, dispatchable interface. Calls go through the vtable
+    /// The TypeLibType flags mark this as a dual, dispatchable interface. Calls go through the vtable
     /// in the order the methods are declared, so reordering, inserting or removing members breaks
     /// binary compatibility with the native component.
     /// </summary>
-    [Guid("ACE46701-23ED-4036-9FF0-064D455EFE48"), TypeLibType((short) 4160), ComImport]
+    [Guid("ACE46701-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISpeedometer
     {
         /// <summary>
@@ -602,14 +602,14 @@ namespace Dorlalix.P5.Interop.Speedometer
         [DispId(140), MethodImpl(MethodImplOptions.InternalCall)]
         void EndUpdate();
         /// <summary>
-        /// TypeLibFunc 1 marks Draw, SaveToStream and LoadFromStream as restricted. Script and
+        /// FRestricted marks Draw, SaveToStream and LoadFromStream as restricted. Script and
         /// late-bound clients may not see them even though managed code can call them.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(160), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(160), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Draw([In, MarshalAs(UnmanagedType.Interface)] Drawing.GxGraphics Graphics, [MarshalAs(UnmanagedType.Interface), In] Drawing.GxRectF Rect);
-        [DispId(180), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(180), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         void SaveToStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
-        [TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall), DispId(190)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall), DispId(190)]
         void LoadFromStream([In, MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="Dorlalix.P5.Interop.Marshalers.ForeIStreamMarshaler, Dorlalix.P5.Interop.Marshalers, Version=5.23.10135.149, Culture=neutral, PublicKeyToken=4d4e6beada9c75bf")] System.IO.Stream Value);
     }
 
