@@ -68,70 +68,70 @@ namespace Dorlalix.P5.Interop.Speedometer
         /// <summary>
         /// Every handler follows the same rule: it calls the stored delegate only when that
         /// delegate is not null. Otherwise it returns, and the gauge sees the event as handled with
-        /// nothing done. A_1 is the sender and A_2 the argument object, both passed through
+        /// nothing done. The sender and the argument object are both passed through
         /// unchanged.
         /// </summary>
-        public void OnEnter(object A_1, Forms.EventArgs A_2)
+        public void OnEnter(object Sender, Forms.EventArgs Args)
         {
             if (this.m_OnEnterDelegate != null)
             {
-                this.m_OnEnterDelegate(A_1, A_2);
+                this.m_OnEnterDelegate(Sender, Args);
             }
         }
 
-        public void OnExit(object A_1, Forms.EventArgs A_2)
+        public void OnExit(object Sender, Forms.EventArgs Args)
         {
             if (this.m_OnExitDelegate != null)
             {
-                this.m_OnExitDelegate(A_1, A_2);
+                this.m_OnExitDelegate(Sender, Args);
             }
         }
 
-        public void OnKeyDown(object A_1, Forms.KeyEventArgs A_2)
+        public void OnKeyDown(object Sender, Forms.KeyEventArgs Args)
         {
             if (this.m_OnKeyDownDelegate != null)
             {
-                this.m_OnKeyDownDelegate(A_1, A_2);
+                this.m_OnKeyDownDelegate(Sender, Args);
             }
         }
 
-        public void OnKeyPress(object A_1, Forms.KeyPressEventArgs A_2)
+        public void OnKeyPress(object Sender, Forms.KeyPressEventArgs Args)
         {
             if (this.m_OnKeyPressDelegate != null)
             {
-                this.m_OnKeyPressDelegate(A_1, A_2);
+                this.m_OnKeyPressDelegate(Sender, Args);
             }
         }
 
-        public void OnKeyUp(object A_1, Forms.KeyEventArgs A_2)
+        public void OnKeyUp(object Sender, Forms.KeyEventArgs Args)
         {
             if (this.m_OnKeyUpDelegate != null)
             {
-                this.m_OnKeyUpDelegate(A_1, A_2);
+                this.m_OnKeyUpDelegate(Sender, Args);
             }
         }
 
-        public void OnMouseWheel(object A_1, Forms.MouseWheelEventArgs A_2)
+        public void OnMouseWheel(object Sender, Forms.MouseWheelEventArgs Args)
         {
             if (this.m_OnMouseWheelDelegate != null)
             {
-                this.m_OnMouseWheelDelegate(A_1, A_2);
+                this.m_OnMouseWheelDelegate(Sender, Args);
             }
         }
 
-        public void OnClick(object A_1, Forms.MouseEventArgs A_2)
+        public void OnClick(object Sender, Forms.MouseEventArgs Args)
         {
             if (this.m_OnClickDelegate != null)
             {
-                this.m_OnClickDelegate(A_1, A_2);
+                this.m_OnClickDelegate(Sender, Args);
             }
         }
 
-        public void OnDblClick(object A_1, Forms.MouseEventArgs A_2)
+        public void OnDblClick(object Sender, Forms.MouseEventArgs Args)
         {
             if (this.m_OnDblClickDelegate != null)
             {
-                this.m_OnDblClickDelegate(A_1, A_2);
+                this.m_OnDblClickDelegate(Sender, Args);
             }
         }
 
@@ -139,43 +139,43 @@ namespace Dorlalix.P5.Interop.Speedometer
         /// Mouse down and mouse up take MouseClickEventArgs, while click, double click and move
         /// take MouseEventArgs. The delegate types must match these signatures exactly.
         /// </summary>
-        public void OnMouseDown(object A_1, Forms.MouseClickEventArgs A_2)
+        public void OnMouseDown(object Sender, Forms.MouseClickEventArgs Args)
         {
             if (this.m_OnMouseDownDelegate != null)
             {
-                this.m_OnMouseDownDelegate(A_1, A_2);
+                this.m_OnMouseDownDelegate(Sender, Args);
             }
         }
 
-        public void OnMouseUp(object A_1, Forms.MouseClickEventArgs A_2)
+        public void OnMouseUp(object Sender, Forms.MouseClickEventArgs Args)
         {
             if (this.m_OnMouseUpDelegate != null)
             {
-                this.m_OnMouseUpDelegate(A_1, A_2);
+                this.m_OnMouseUpDelegate(Sender, Args);
             }
         }
 
-        public void OnMouseMove(object A_1, Forms.MouseEventArgs A_2)
+        public void OnMouseMove(object Sender, Forms.MouseEventArgs Args)
         {
             if (this.m_OnMouseMoveDelegate != null)
             {
-                this.m_OnMouseMoveDelegate(A_1, A_2);
+                this.m_OnMouseMoveDelegate(Sender, Args);
             }
         }
 
-        public void OnDragDrop(object A_1, Forms.DragEventArgs A_2)
+        public void OnDragDrop(object Sender, Forms.DragEventArgs Args)
         {
             if (this.m_OnDragDropDelegate != null)
             {
-                this.m_OnDragDropDelegate(A_1, A_2);
+                this.m_OnDragDropDelegate(Sender, Args);
             }
         }
 
-        public void OnDragEnter(object A_1, Forms.DragEventArgs A_2)
+        public void OnDragEnter(object Sender, Forms.DragEventArgs Args)
         {
             if (this.m_OnDragEnterDelegate != null)
             {
-                this.m_OnDragEnterDelegate(A_1, A_2);
+                this.m_OnDragEnterDelegate(Sender, Args);
             }
         }
 
@@ -183,27 +183,27 @@ namespace Dorlalix.P5.Interop.Speedometer
         /// Drag leave carries plain EventArgs rather than DragEventArgs, unlike drag drop, drag
         /// enter and drag over.
         /// </summary>
-        public void OnDragLeave(object A_1, Forms.EventArgs A_2)
+        public void OnDragLeave(object Sender, Forms.EventArgs Args)
         {
             if (this.m_OnDragLeaveDelegate != null)
             {
-                this.m_OnDragLeaveDelegate(A_1, A_2);
+                this.m_OnDragLeaveDelegate(Sender, Args);
             }
         }
 
-        public void OnDragOver(object A_1, Forms.DragEventArgs A_2)
+        public void OnDragOver(object Sender, Forms.DragEventArgs Args)
         {
             if (this.m_OnDragOverDelegate != null)
             {
-                this.m_OnDragOverDelegate(A_1, A_2);
+                this.m_OnDragOverDelegate(Sender, Args);
             }
         }
 
-        public void OnBeginDrag(object A_1, Forms.BeginDragEventArgs A_2)
+        public void OnBeginDrag(object Sender, Forms.BeginDragEventArgs Args)
         {
             if (this.m_OnBeginDragDelegate != null)
             {
-                this.m_OnBeginDragDelegate(A_1, A_2);
+                this.m_OnBeginDragDelegate(Sender, Args);
             }
         }
 
@@ -211,11 +211,11 @@ namespace Dorlalix.P5.Interop.Speedometer
         /// Key preview is a separate event from key down, with its own argument type. Setting one
         /// delegate has no effect on the other.
         /// </summary>
-        public void OnKeyPreview(object A_1, Forms.KeyPreviewEventArgs A_2)
+        public void OnKeyPreview(object Sender, Forms.KeyPreviewEventArgs Args)
         {
             if (this.m_OnKeyPreviewDelegate != null)
             {
-                this.m_OnKeyPreviewDelegate(A_1, A_2);
+                this.m_OnKeyPreviewDelegate(Sender, Args);
             }
         }
     }
